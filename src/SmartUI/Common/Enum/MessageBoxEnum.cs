@@ -1,0 +1,9 @@
+namespace SmartUI.Common.Enum
+{
+    public enum DialogButton
+    {
+        Ok,
+        Cancel,
+        OkCancel
+    }
+}
