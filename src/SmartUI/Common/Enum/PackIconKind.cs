@@ -1,0 +1,10 @@
+namespace SmartUI.Common.Enum
+{
+    public enum PackIconKind
+    {
+        WindowMinimize,
+        WindowMaximize,
+        WindowRestore,
+        WindowClose
+    }
+}
